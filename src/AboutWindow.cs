@@ -1,0 +1,9 @@
+using UnityEditor;
+
+public class AboutWindow : EditorWindow
+{
+	public static void Init()
+	{
+		GetWindow<AboutWindow>();
+	}
+}
