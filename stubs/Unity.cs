@@ -97,7 +97,11 @@ namespace UnityEditor
 		public object target;
 		public System.Reflection.FieldInfo info;
 
-		public bool boolValue { get => (bool) info.GetValue( target ); set => info.SetValue( target, value ); }
+		public bool boolValue
+		{
+			get => (bool) info.GetValue( target );
+			set => info.SetValue( target, value );
+		}
 	}
 
 	public static class EditorGUILayout
