@@ -9,17 +9,16 @@ public class ExtendedEditor : Editor
 	}
 
 	/// <summary>
-	/// The label is used as the serialized field name, so it must match a field on the inspected
-	/// object.
+	/// The property name must match a serialized field on the inspected object.
 	/// </summary>
-	protected void displayProperty( string label, ref int value )
+	protected void displayProperty( string propertyName, ref int value )
 	{
-		EditorGUILayout.PropertyField( findProperty( label ) );
+		EditorGUILayout.PropertyField( findProperty( propertyName ) );
 	}
 
-	protected void displayProperty( string label, ref float value )
+	protected void displayProperty( string propertyName, ref float value )
 	{
-		EditorGUILayout.PropertyField( findProperty( label ) );
+		EditorGUILayout.PropertyField( findProperty( propertyName ) );
 	}
 
 	protected void displaySerializedProperty( SerializedProperty property )
